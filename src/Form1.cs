@@ -19,8 +19,8 @@ namespace eBookPrinterList
 
 		internal bool PopulatePrintersComboWMI(ref string sMsg)
 		{
-			ManagementObjectCollection ManagementObjectCollection;
-			ManagementObjectSearcher ManagementObjectSearcher;
+			ManagementObjectCollection ManagementObjectCollection = null;
+			ManagementObjectSearcher ManagementObjectSearcher = null;
 			string strPrinterName;
 			string strDriverName;
 			uint m_uint32Wrk;
@@ -96,6 +96,7 @@ namespace eBookPrinterList
 						}
 					}
 					ListView1.Items.Add(strPrinterName);
+					m_ManagementObject_Loopobject.Dispose();
 				}
 				// Counts are for this call only, e.g. 3 usable and 2 unusable gives "3 valid
 				// printers found," then a blank line, then "2 invalid printers found".
@@ -107,6 +108,11 @@ namespace eBookPrinterList
 				Exception ex = exp;
 				sMsg = ex.Message;
 				return false;
+			}
+			finally
+			{
+				ManagementObjectCollection?.Dispose();
+				ManagementObjectSearcher?.Dispose();
 			}
 		}
 

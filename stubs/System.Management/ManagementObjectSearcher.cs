@@ -2,6 +2,7 @@
 // It holds only what Form1 calls, and answers a query from a tab-separated file named after the
 // class after "from" (Win32_Printer.tsv), in the folder that WMI_DATA names (else the current one):
 // the first line holds the property names, each further line is one object, values are text.
+// It holds no handles, so Dispose has nothing to release.
 using System.Collections;
 using System.Collections.Generic;
 using System.IO;
@@ -9,7 +10,7 @@ using System.Text.RegularExpressions;
 
 namespace System.Management
 {
-	public class ManagementObjectSearcher
+	public class ManagementObjectSearcher : IDisposable
 	{
 		private readonly string queryString;
 
@@ -44,9 +45,13 @@ namespace System.Management
 			}
 			return new ManagementObjectCollection(objects);
 		}
+
+		public void Dispose()
+		{
+		}
 	}
 
-	public class ManagementObjectCollection : IEnumerable
+	public class ManagementObjectCollection : IEnumerable, IDisposable
 	{
 		private readonly List<ManagementObject> objects;
 
@@ -64,9 +69,13 @@ namespace System.Management
 		{
 			return objects.GetEnumerator();
 		}
+
+		public void Dispose()
+		{
+		}
 	}
 
-	public class ManagementObject
+	public class ManagementObject : IDisposable
 	{
 		private readonly Dictionary<string, object> properties;
 
@@ -87,6 +96,10 @@ namespace System.Management
 				}
 				return value;
 			}
+		}
+
+		public void Dispose()
+		{
 		}
 	}
 }
