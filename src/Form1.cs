@@ -103,9 +103,8 @@ namespace eBookPrinterList
 				sMsg = iDefault + " valid printers found, " + Constants.vbCrLf + Constants.vbCrLf + iNotDefault + " invalid printers found";
 				return true;
 			}
-			catch (Exception exp)
+			catch (Exception ex)
 			{
-				Exception ex = exp;
 				sMsg = ex.Message;
 				return false;
 			}
@@ -126,9 +125,8 @@ namespace eBookPrinterList
 				// succeeded. On failure it holds the exception message instead.
 				ListView1.Items.Add(sMsg);
 			}
-			catch (Exception exp)
+			catch (Exception ex)
 			{
-				Exception ex = exp;
 				MessageBox.Show(ex.Message, "Error Getting List of Printers", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 			}
 		}
