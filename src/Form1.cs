@@ -23,16 +23,15 @@ namespace eBookPrinterList
 			ManagementObjectSearcher ManagementObjectSearcher = null;
 			string strPrinterName;
 			string strDriverName;
-			uint m_uint32Wrk;
-			int iLength;
-			int iDefault;
-			int iNotDefault;
+			int iAttributes;
+			int iValid;
+			int iInvalid;
 			bool bDefault = false;
 			try
 			{
 				ListView1.Items.Clear();
-				iDefault = 0;
-				iNotDefault = 0;
+				iValid = 0;
+				iInvalid = 0;
 				ManagementObjectSearcher = new ManagementObjectSearcher("Select * from Win32_Printer");
 				ManagementObjectCollection = ManagementObjectSearcher.Get();
 				// With no printers, sMsg stays as the caller passed it and nothing is listed.
@@ -40,27 +39,26 @@ namespace eBookPrinterList
 				{
 					return false;
 				}
-				foreach (ManagementObject m_ManagementObject_Loopobject in ManagementObjectCollection)
+				foreach (ManagementObject objPrinter in ManagementObjectCollection)
 				{
-					strPrinterName = Conversions.ToString(m_ManagementObject_Loopobject["Name"]);
-					strDriverName = Conversions.ToString(m_ManagementObject_Loopobject["DriverName"]);
+					strPrinterName = Conversions.ToString(objPrinter["Name"]);
+					strDriverName = Conversions.ToString(objPrinter["DriverName"]);
 					// Non-short-circuit | checks both names, so a PDF, XPS or fax match in either
 					// the printer name or the driver name marks the printer as not usable.
 					if (!ValidatePrinterName(strPrinterName) | !ValidatePrinterName(strDriverName))
 					{
-						iNotDefault += 1;
+						iInvalid += 1;
 						strPrinterName = strPrinterName + " (" + strDriverName + ") (N)";
 						try
 						{
 							bDefault = false;
-							// Bit 4 of Win32_Printer Attributes marks the default printer. If the
+							// The flag 4 in Win32_Printer Attributes marks the default printer. If the
 							// property is missing or cannot be converted, the catch leaves
 							// bDefault false.
-							m_uint32Wrk = Convert.ToUInt32(m_ManagementObject_Loopobject["Attributes"]);
 							// Convert.ToInt32 throws if the uint value is above int.MaxValue,
 							// which the catch treats as not default.
-							iLength = Convert.ToInt32(m_uint32Wrk);
-							if ((iLength & 4) == 4)
+							iAttributes = Convert.ToInt32(Convert.ToUInt32(objPrinter["Attributes"]));
+							if ((iAttributes & 4) == 4)
 							{
 								bDefault = true;
 							}
@@ -76,13 +74,12 @@ namespace eBookPrinterList
 					else
 					{
 						strPrinterName = strPrinterName + " (" + strDriverName + ") (Y)";
-						iDefault += 1;
+						iValid += 1;
 						try
 						{
 							bDefault = false;
-							m_uint32Wrk = Convert.ToUInt32(m_ManagementObject_Loopobject["Attributes"]);
-							iLength = Convert.ToInt32(m_uint32Wrk);
-							if ((iLength & 4) == 4)
+							iAttributes = Convert.ToInt32(Convert.ToUInt32(objPrinter["Attributes"]));
+							if ((iAttributes & 4) == 4)
 							{
 								bDefault = true;
 							}
@@ -96,11 +93,11 @@ namespace eBookPrinterList
 						}
 					}
 					ListView1.Items.Add(strPrinterName);
-					m_ManagementObject_Loopobject.Dispose();
+					objPrinter.Dispose();
 				}
 				// Counts are for this call only, e.g. 3 usable and 2 unusable gives "3 valid
 				// printers found," then a blank line, then "2 invalid printers found".
-				sMsg = iDefault + " valid printers found, " + Constants.vbCrLf + Constants.vbCrLf + iNotDefault + " invalid printers found";
+				sMsg = iValid + " valid printers found, " + Constants.vbCrLf + Constants.vbCrLf + iInvalid + " invalid printers found";
 				return true;
 			}
 			catch (Exception ex)
