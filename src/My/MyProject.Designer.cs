@@ -163,12 +163,7 @@ namespace eBookPrinterList.My
 
 				    catch (global::System.Reflection.TargetInvocationException ex) when (SetProjectError(ex) && ex.InnerException != null) 
 				    {    
-					    string BuildExceptionString() 
-					    {
-						    return Utils.GetResourceString("WinForms_SeeInnerException", ex.InnerException.Message);
-					    }
-					    string text = BuildExceptionString();
-					    throw new InvalidOperationException(text, ex.InnerException);
+					    throw new InvalidOperationException(Utils.GetResourceString("WinForms_SeeInnerException", ex.InnerException.Message), ex.InnerException);
 				    }
 				    finally
 				    {
